@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml;
-using Ramco.XMLNetError;
 
 ////##CustomUsingStart
 using System.Collections.Generic;
@@ -16,9 +15,9 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 
 
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.State;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.State;
 ////##CustomUsingEnd
 //##AutoGen_NameSpaceStart
 namespace sdinmodexp_
@@ -28,7 +27,7 @@ namespace sdinmodexp_
     /// lifecycle step. Each hook comes as a Dictionary overload and a Hashtable overload with the
     /// same behaviour, so a change made to one overload has to be made to its twin as well.
     /// </summary>
-    public class sdinmodexptcd : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class sdinmodexptcd : IILBO, IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
     {
         //##AutogenGeneratedCodeStart
         public IControl GetControl(string sControlID)

@@ -4,18 +4,16 @@ using System.Web;
 using System.Web.SessionState;
 using System.Collections;
 using System.Collections.Generic;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Data;
-using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Exceptions;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.State;
 
 
 
 
 //IIlboCallout is for Web Callout Framework INtegration Reference -  Refer to Web Callout Framework Document
 
-using Plf.Ramco.WebCallout.Interface;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace sdinmodexp_
 {
@@ -25,7 +23,7 @@ namespace sdinmodexp_
 	/// continues as if no extension were present. Most hooks come in two overloads that differ only
 	/// in whether the context items arrive as a generic Dictionary or as a Hashtable.
 	/// </summary>
-	public class sdinmodexpvpst : Ramco.VW.RT.Web.Core.IILBO,Ramco.VW.RT.Web.Core.IContext , IIlboCallOut
+	public class sdinmodexpvpst : Norvano.VW.RT.Web.Core.IILBO,Norvano.VW.RT.Web.Core.IContext , IIlboCallOut
 	{
 		/// <summary>
 		/// No control is supplied here, so the caller gets null and must handle a missing control
