@@ -182,7 +182,7 @@ namespace sdinmodexp_
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception e)
             {

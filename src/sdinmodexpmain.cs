@@ -252,9 +252,9 @@ namespace sdinmodexp_
         {
             try
             {
-                // Returns boxed true for any context name. The staged GetContextValue hooks below
-                // return null instead, so callers of the two paths see different values.
-                return true;
+                // This screen holds no context values, so every name gives null, as the staged
+                // GetContextValue hooks below do.
+                return null;
             }
             catch (Exception ex)
             {

@@ -310,7 +310,7 @@ namespace sdinmodexp_
             try
             {
                 //##CustomCodeStart
-                return true;
+                return null;
                 //##CustomCodeEnd
 
             }

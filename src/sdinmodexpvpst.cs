@@ -264,9 +264,9 @@ namespace sdinmodexp_
 		{
 			try
 			{
-				// Returns a boxed true for every context name, whatever the name. The
-				// GetContextValue_Start, _End and _ErrHdlr hooks return null instead.
-				return true;				
+				// This screen holds no context values, so every name gives null, as the
+				// GetContextValue_Start, _End and _ErrHdlr hooks do.
+				return null;				
 			}
 			catch (System.Exception ex)
 			{

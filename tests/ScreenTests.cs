@@ -141,7 +141,7 @@ namespace tests
             ilbo.SetContextValue_Start(ref contextName, ref value, ref items);
             ilbo.SetContextValue_End(ref contextName, ref value, ref items);
             ilbo.SetContextValue_ErrHdlr(ref contextName, ref value, ref items, ref error);
-            Assert.Equal(true, context.GetContextValue(contextName));
+            Assert.Null(context.GetContextValue(contextName));
             Assert.Null(ilbo.GetContextValue_Start(ref contextName, ref items));
             Assert.Null(ilbo.GetContextValue_End(ref contextName, ref items));
             Assert.Null(ilbo.GetContextValue_ErrHdlr(ref contextName, ref items, ref error));
