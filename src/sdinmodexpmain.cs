@@ -1978,9 +1978,8 @@ namespace sdinmodexp_
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 // Every catch block in the class calls this method. An exception escaping from
                 // here would replace the error being reported, so the handler below swallows it.
-                return;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // FillMessageObject can be called from different lines thru the code, if any exception 
                 // occur inside this method is not required to handle since it is called within 
