@@ -1909,7 +1909,7 @@ namespace sdinmodexp_
                 throw new Exception(exc.Message, exc);
             }
         }
-        #endregion IILBO.IIIBOGetDisplayURL
+        #endregion IILBO.GetDisplayURL
 
         #region IILBO.ExecuteService
 
